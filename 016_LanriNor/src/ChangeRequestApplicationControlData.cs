@@ -1,0 +1,66 @@
+using System;
+using System.Runtime.InteropServices;
+using OpenWorld.Adapter.Boi;
+
+namespace LanriNor
+{
+//=======================================================================
+[ClassInterface(ClassInterfaceType.AutoDual)]
+public class ChangeRequestApplicationControlData : BusinessObject
+{//Start of class
+//----------------------------------------------------------------------
+// tag names are declared here: 
+//  - as static string to use as is in other parts of the class code
+//  - as public static string _TAG_NAME for dvelopment of servies code
+public static String _TAG_NAME = "ApplicationControlData";
+/// <summary>
+/// Must match the class's full name exactly, or Type.GetType yields null and type initialization
+/// fails.
+/// </summary>
+private static String _TYPE_NAME = Type.GetType( "LanriNor.ChangeRequestApplicationControlData").AssemblyQualifiedName;
+//  - the number of tags in this class
+//  - the number of vector attributes in this class (may also be reversed thru methods)
+//  - define the types of complex rule model type elements that are classes themselves
+private static int s_memberCount = 0;
+private static int s_vectorCount = 0;
+private static int s_typeCount = 0;
+private static Type[] s_typeElements = new Type[s_typeCount];
+
+//----------------------------------------------------------------------
+public ChangeRequestApplicationControlData() : base(_TYPE_NAME) {}
+/// <summary>
+/// Wraps an existing element, as ChangeRequestControlArea's getter does.
+/// </summary>
+public ChangeRequestApplicationControlData(BusinessObject bo) : base(bo) {}
+
+
+//======================================================================
+//  basic implementation for every service BOI 
+//  (the followinfg lines have to be in every class in the same way)
+//----------------------------------------------------------------------
+// method: initializeClass
+// the class needs to be initialized before an instance of the type hierarchy can be generated
+// activation and initialization project1.initializeClass(),
+//  where project1 is the first element of the type hierarchy of project (itself and all dependend classes)
+// assures that all dependend types are initialized before the project is initialized
+// the initialization happens at parsing time of the *.config-file (by the type loader, see below)
+// by default the lines can remain as they are as long as the class inherits from BusinessObject
+// if it is not declared as inheriting fromm BusinessObject then the return value must be changed
+// by throwing an exception at the end of the method
+public static Type initializeClass() {
+    return  Type.GetType(_TYPE_NAME);
+}
+
+//----------------------------------------------------------------------
+//  static class to initialize the element type
+//  - register the tags of the memeber elements of the class
+//  - register the types of the class and its complex dependend memeber types
+//  - set the types of all elements of the type hierarchy that are dependend of this singe type
+static ChangeRequestApplicationControlData() {
+    setNames(Type.GetType(_TYPE_NAME),new String[]{_TAG_NAME,"ChangeRequestApplicationControlData"});
+    setDependencies(Type.GetType(_TYPE_NAME),s_typeElements);
+    // With no tags, nothing is registered after the type info.
+    initializeTypeInfo(_TYPE_NAME,_TAG_NAME,s_memberCount,s_vectorCount,s_typeElements,false);
+}
+}//End of class
+}//End of namespace
