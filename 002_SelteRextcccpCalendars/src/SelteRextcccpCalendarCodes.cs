@@ -182,18 +182,18 @@ namespace SelteRextcccpCalendars {
         /// wrapper.
         /// </summary>
         public SelteRextcccpActualCalendar getSelteRextcccpActualCalendarAt(int index)  {
-            return new SelteRextcccpActualCalendar(getMemberBusinessElementAtReference(v_SelteRextcccpActualCalendar, index));
+            return new SelteRextcccpActualCalendar(getMemberBusinessElementAt(v_SelteRextcccpActualCalendar, index));
         }
         
         /// <summary>
         /// Appends to the end of the vector, so existing indices are unchanged.
         /// </summary>
         public void addSelteRextcccpActualCalendar(SelteRextcccpActualCalendar p_SelteRextcccpActualCalendar) {
-            addMemberBusinessElementReference(m_SelteRextcccpActualCalendar, p_SelteRextcccpActualCalendar, v_SelteRextcccpActualCalendar);
+            addMemberBusinessElement(m_SelteRextcccpActualCalendar, p_SelteRextcccpActualCalendar, v_SelteRextcccpActualCalendar);
         }
         
         public void setSelteRextcccpActualCalendarAt(SelteRextcccpActualCalendar p_SelteRextcccpActualCalendar, int index) {
-            setMemberBusinessElementAtReference(m_SelteRextcccpActualCalendar, p_SelteRextcccpActualCalendar, v_SelteRextcccpActualCalendar, index);
+            setMemberBusinessElementAt(m_SelteRextcccpActualCalendar, p_SelteRextcccpActualCalendar, v_SelteRextcccpActualCalendar, index);
         }
         
         /// <summary>
@@ -201,7 +201,7 @@ namespace SelteRextcccpCalendars {
         /// into [A, B] gives [A, X, B].
         /// </summary>
         public void insertSelteRextcccpActualCalendarAt(SelteRextcccpActualCalendar p_SelteRextcccpActualCalendar, int index) {
-            insertMemberBusinessElementAtReference(m_SelteRextcccpActualCalendar, p_SelteRextcccpActualCalendar, v_SelteRextcccpActualCalendar, index);
+            insertMemberBusinessElementAt(m_SelteRextcccpActualCalendar, p_SelteRextcccpActualCalendar, v_SelteRextcccpActualCalendar, index);
         }
         
         public void removeAllSelteRextcccpActualCalendar() {
