@@ -57,7 +57,7 @@ namespace OpenWorld.Adapter.Boi
         /// <summary>
         /// The rows of the first table after "from" whose columns match every bound parameter that
         /// names a column: placeholders in the first operand of "inrange A and B" are lower bounds,
-        /// those in the second upper bounds, any other an equality.
+        /// those in the second upper bounds (one in both operands, both), any other an equality.
         /// </summary>
         public List<XElement> query(string sql, IList<Binding> bindings, int offset, int count)
         {
@@ -75,7 +75,8 @@ namespace OpenWorld.Adapter.Boi
                     return true;
                 string column = b.Column.Substring(b.Column.IndexOf('.') + 1);
                 int order = compare((string)row.Element(column) ?? "", b.Value ?? "");
-                return lower.Contains(b.Name) ? order >= 0 : upper.Contains(b.Name) ? order <= 0 : order == 0;
+                bool low = lower.Contains(b.Name), up = upper.Contains(b.Name);
+                return (low || up) ? (!low || order >= 0) && (!up || order <= 0) : order == 0;
             })).Skip(offset).Take(count).ToList();
         }
 
