@@ -48,12 +48,10 @@ namespace Tests
             Assert.Equal(2, shown.Count);
             SelteRextcccpActualCalendar line = shown[0];
             Assert.Equal(("CAL1", "PRD", "Main", "2024-03-01", "2024-03-01"), (line.getCalendar(), line.getAvailabilityType(), line.getCalendardescription(), line.getStartDate(), line.getEndDate()));
-            Assert.Equal((short)480, line.getStartTime());
-            Assert.Equal((short)1020, line.getEndTime());
-            Assert.Equal(Utc(2024, 3, 1, 8), line.getStartutcdate());
-            Assert.Equal(Utc(2024, 3, 1, 17), line.getEndutcdate());
+            Assert.Equal(((short)480, (short)1020, Utc(2024, 3, 1, 8), Utc(2024, 3, 1, 17)), (line.getStartTime(), line.getEndTime(), line.getStartutcdate(), line.getEndutcdate()));
             Assert.Equal((32400, 540, (byte)1), (line.getCumulativeTime(), line.getCumulativeCapacity(), line.getWorking()));
             Assert.Equal((byte)2, shown[1].getWorking());
+            Assert.False(manager.showActualCalendarLine("CAL1", "XXX").hasMoreElements());
 
             var list = manager.listActualCalendarLine("CAL1", "CAL2", "PRD", "SRV");
             Assert.Equal(new[] { "PRD", "PRD", "SRV" }, Drain(list.hasMoreElements, list.nextElement).Select(l => l.getAvailabilityType()));
@@ -273,6 +271,112 @@ namespace Tests
             Assert.Equal((1, 2, 1, 2), (s.getAlignment(), s.getApplicationContent(), s.getNumeric(), s.getConversion()));
             Assert.Equal(("MSG1", "tc", "tcitem", "tcibd0501m000", "item"), (s.getMessage(), s.getSegmentationParametersPackage(), s.getDomainName(), s.getZoomSession(), s.getZoomReturnField()));
             Assert.Equal(((byte)2, (byte)4, (byte)6), (all[1].getSegmentNumber(), all[1].getStartPosition(), all[1].getLengthOfSegment()));
+        }
+
+        [Fact]
+        public void NumericRangesCompareAsNumbersAndListsReadPastOneFetch()
+        {
+            var erp = Erp.Fresh();
+            erp.addRows(Enumerable.Range(1, 60).Select(n => Erp.Row("tppss020", "cprj", "P1", "basn", n.ToString())).ToArray());
+            var it = new SelteRextppssBaselineManager().list("P1", 5, 55);
+            it.setFetchSize(4);
+
+            var ids = Drain(it.hasMoreElements, it.nextElement).Select(b => (int)b.getBaselineID()).ToList();
+            Assert.Equal(Enumerable.Range(5, 51), ids);
+        }
+
+        [Fact]
+        public void QueuedQueriesOfAllManagersRunAsOneBatchAndReadBackTyped() // J21
+        {
+            var erp = Erp.Fresh();
+            erp.addRows(
+                Erp.Row("tcccp001", "ract", "PRD", "dsca", "Production"), Erp.Row("tcccp001", "ract", "SRV", "dsca", "Service"),
+                Erp.Row("tcccp030", "ccal", "CAL1", "ract", "PRD", "cutm", "60"), Erp.Row("tcccp030", "ccal", "CAL2", "ract", "PRD", "cutm", "90"),
+                Erp.Row("tppdm095", "cobs", "OBS1", "obsu", "2"),
+                Erp.Row("tppdm600", "cprj", "P1", "btpr", "1", "btco", "1", "psts", "3"),
+                Erp.Row("tppdm110", "cact", "A1", "tact", "2"),
+                Erp.Row("tppss230", "cprj", "P1", "cpla", "PL1", "cact", "A1", "owne", "1"),
+                Erp.Row("tppss020", "cprj", "P1", "basn", "2", "crdt", "2024-02-01T00:00:00Z"),
+                Erp.Row("tppss010", "cprj", "P1", "cpla", "PL1", "stdt", "2024-04-01T00:00:00Z"),
+                Erp.Row("tppss000", "spcc", "EUR"),
+                Erp.Row("tcibd000", "sequ", "1"), Erp.Row("tcibd000", "sequ", "2"));
+            foreach (string table in new[] { "tpptc220", "tpptc230", "tpptc240", "tpptc250", "tpptc260" })
+                erp.addRows(Erp.Row(table, "cprj", "P1", "cpla", "PL1", "cact", "A1", "sern", "1", "slnk", "1", "rqan", "1.5"),
+                    Erp.Row(table, "cprj", "P1", "cpla", "PL1", "cact", "A1", "sern", "2", "slnk", "1", "rqan", "2.5"));
+            var types = new SelteRextcccpAvailabilityTypeManager();
+            var calendars = new SelteRextcccpCalendarsManager();
+            var obs = new SelteRextppdmOBSManager();
+            var projects = new SelteRextppdmProjectManager();
+            var activities = new SelteRextppdmStandardActivityManager();
+            var links = new SelteRextppssExternalScheduleLinkManager();
+            var baselines = new SelteRextppssBaselineManager();
+            var plans = new SelteRextppssPlanManager();
+            var parameters = new SelteRextppssProjectPlanningParameterManager();
+            var budgets = new SelteRextpptcActivityBudgetManager();
+            var segments = new SegmentationParametersManager();
+
+            types.addShow("SRV"); types.addList("PRD", "SRV");
+            calendars.addShowActualCalendarLine("CAL2", "PRD"); calendars.addListActualCalendarLine("CAL1", "CAL2", "PRD", "PRD");
+            obs.addShow("OBS1"); obs.addList("OBS1", "OBS9");
+            projects.addShow("P1"); projects.addList("P1", "P1", 0, 255, 0, 255);
+            activities.addShow("A1"); activities.addList("A0", "A9");
+            links.addShowExternalScheduleLink("P1", "PL1", "A1"); links.addListExternalScheduleLink("P1", "PL1", "A0", "A9");
+            baselines.addShow("P1", 2); baselines.addList("P1", 0, 9);
+            plans.addShow("P1", "PL1"); plans.addList("P1", "PL0", "PL9");
+            parameters.addShow();
+            budgets.addShowMaterialBudgetLine("P1", "PL1", "A1", 2); budgets.addListMaterialBudgetLine("P1", "PL1", "A1", 1);
+            budgets.addShowLaborBudgetLine("P1", "PL1", "A1", 2); budgets.addListLaborBudgetLine("P1", "PL1", "A1", 1);
+            budgets.addShowEquipmentBudgetLine("P1", "PL1", "A1", 2); budgets.addListEquipmentBudgetLine("P1", "PL1", "A1", 1);
+            budgets.addShowSubcontractingBudgetLine("P1", "PL1", "A1", 2); budgets.addListSubcontractingBudgetLine("P1", "PL1", "A1", 1);
+            budgets.addShowSundryBudgetLine("P1", "PL1", "A1", 2); budgets.addListSundryBudgetLine("P1", "PL1", "A1", 1);
+            segments.addList();
+            Iterator[] r = BusinessObjectManager.executeBatch();
+
+            Assert.Equal(28, r.Length);
+            Assert.Empty(BusinessObjectManager.executeBatch());
+            Assert.Equal("Service", new SelteRextcccpAvailabilityType(r[0].nextElement()).getDescription());
+            var i1 = new SelteRextcccpAvailabilityTypeIterator(r[1]);
+            Assert.Equal(new[] { "Production", "Service" }, Drain(i1.hasMoreElements, i1.nextElement).Select(x => x.getDescription()));
+            var i2 = new SelteRextcccpActualCalendarIterator(r[2]);
+            Assert.Equal(new[] { 90 }, Drain(i2.hasMoreElements, i2.nextElement).Select(x => x.getCumulativeTime()));
+            var i3 = new SelteRextcccpActualCalendarIterator(r[3]);
+            Assert.Equal(new[] { 60, 90 }, Drain(i3.hasMoreElements, i3.nextElement).Select(x => x.getCumulativeTime()));
+            Assert.Equal(2, new SelteRextppdmOBS(r[4].nextElement()).getOrganizationBreakdownStructureUsage());
+            var i5 = new SelteRextppdmOBSIterator(r[5]);
+            Assert.Single(Drain(i5.hasMoreElements, i5.nextElement));
+            Assert.Equal((byte)3, new SelteRextppdmProject(r[6].nextElement()).getProjectStatus());
+            var i7 = new SelteRextppdmProjectIterator(r[7]);
+            Assert.Equal(new[] { "P1" }, Drain(i7.hasMoreElements, i7.nextElement).Select(x => x.getProjectID()));
+            Assert.Equal((byte)2, new SelteRextppdmStandardActivity(r[8].nextElement()).getChargeElementType());
+            var i9 = new SelteRextppdmStandardActivityIterator(r[9]);
+            Assert.Single(Drain(i9.hasMoreElements, i9.nextElement));
+            Assert.Equal((byte)1, new SelteRextppssExternalScheduleLink(r[10].nextElement()).getOwnership());
+            var i11 = new SelteRextppssExternalScheduleLinkIterator(r[11]);
+            Assert.Single(Drain(i11.hasMoreElements, i11.nextElement));
+            Assert.Equal(Utc(2024, 2, 1), new SelteRextppssBaseline(r[12].nextElement()).getCreationDate());
+            var i13 = new SelteRextppssBaselineIterator(r[13]);
+            Assert.Equal(new[] { (short)2 }, Drain(i13.hasMoreElements, i13.nextElement).Select(x => x.getBaselineID()));
+            Assert.Equal(Utc(2024, 4, 1), new SelteRextppssPlan(r[14].nextElement()).getPlanningStartDate());
+            var i15 = new SelteRextppssPlanIterator(r[15]);
+            Assert.Single(Drain(i15.hasMoreElements, i15.nextElement));
+            Assert.Equal("EUR", new SelteRextppssProjectPlanningParameter(r[16].nextElement()).getTALDEVANCurrency());
+            Assert.Equal(2.5, new SelteRextpptcMaterialBudgetLine(r[17].nextElement()).getRequiredQuantity());
+            var i18 = new SelteRextpptcMaterialBudgetLineIterator(r[18]);
+            Assert.Equal(new[] { 1.5, 2.5 }, Drain(i18.hasMoreElements, i18.nextElement).Select(x => x.getRequiredQuantity()));
+            Assert.Equal(2.5, new SelteRextpptcLaborBudgetLine(r[19].nextElement()).getRequiredQuantity());
+            var i20 = new SelteRextpptcLaborBudgetLineIterator(r[20]);
+            Assert.Equal(new[] { 1.5, 2.5 }, Drain(i20.hasMoreElements, i20.nextElement).Select(x => x.getRequiredQuantity()));
+            Assert.Equal((short)2, new SelteRextpptcEquipmentBudgetLine(r[21].nextElement()).getSequenceNumber());
+            var i22 = new SelteRextpptcEquipmentBudgetLineIterator(r[22]);
+            Assert.Equal(2, Drain(i22.hasMoreElements, i22.nextElement).Count);
+            Assert.Equal(2.5, new SelteRextpptcSubcontractingBudgetLine(r[23].nextElement()).getRequiredQuantity());
+            var i24 = new SelteRextpptcSubcontractingBudgetLineIterator(r[24]);
+            Assert.Equal(new[] { 1.5, 2.5 }, Drain(i24.hasMoreElements, i24.nextElement).Select(x => x.getRequiredQuantity()));
+            Assert.Equal(2.5, new SelteRextpptcSundryBudgetLine(r[25].nextElement()).getRequiredQuantity());
+            var i26 = new SelteRextpptcSundryBudgetLineIterator(r[26]);
+            Assert.Equal(new[] { 1.5, 2.5 }, Drain(i26.hasMoreElements, i26.nextElement).Select(x => x.getRequiredQuantity()));
+            var i27 = new SegmentationParameterIterator(r[27]);
+            Assert.Equal(new[] { (byte)1, (byte)2 }, Drain(i27.hasMoreElements, i27.nextElement).Select(x => x.getSegmentNumber()));
         }
     }
 }
