@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
 
@@ -257,12 +256,6 @@ namespace OpenWorld.Adapter.Boi
         }
 
         // ---- XML ----
-
-        /// <summary>This object as an element named by its tag name.</summary>
-        public XElement toXml()
-        {
-            return toXml(info(m_typeName).TagName ?? m_typeName);
-        }
 
         internal XElement toXml(string elementName)
         {
