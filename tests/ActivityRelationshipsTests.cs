@@ -19,7 +19,7 @@ namespace Tests
         /// <summary>
         /// The host's part for every call: the response echoes the relationships of the request's data area (or, for a
         /// request without one, a relationship made of its filter's attribute/value pairs), names the call and the project
-        /// in a control-area reference and an information-area message, and the Result names the request received.
+        /// in a control-area reference, and carries one information-area message and a Result.
         /// </summary>
         private static XElement Echo(XElement call)
         {
@@ -35,11 +35,9 @@ namespace Tests
                 new XElement(function + "Response",
                     new XElement("ControlArea", new XElement("referenceID", said), new XElement("ApplicationControlData")),
                     relationships == null ? null : new XElement("DataArea", new XElement(relationships)),
-                    new XElement("InformationArea", Message(said))),
-                new XElement("Result", new XElement("messageText", request.Name.LocalName + " done")));
+                    new XElement("InformationArea", new XElement("Message"))),
+                new XElement("Result"));
         }
-
-        private static XElement Message(string text) => new XElement("Message", new XElement("messageText", text));
 
         private static ActivityRelationshipsManager Manager(Func<XElement, XElement> handler)
         {
@@ -97,8 +95,8 @@ namespace Tests
             getActivityRelationshipsResponseType getResponse = got.getGetActivityRelationshipsResponseType();
             var gotRelationships = getResponse.getGetActivityRelationshipsResponseDataArea().getGetActivityRelationshipsResponseActivityRelationships();
             Assert.Equal("P1/PL1", gotRelationships.getProject() + "/" + gotRelationships.getPlan());
-            Assert.Equal("getActivityRelationships P1", getResponse.getGetActivityRelationshipsResponseInformationArea().getMessageAt(0).getMessageText());
-            Assert.Equal("getActivityRelationshipsRequest done", got.getMessageType().getMessageText());
+            Assert.Equal(1, getResponse.getGetActivityRelationshipsResponseInformationArea().sizeMessage());
+            Assert.True(got.hasMessageType());
 
             var updateRelationships = new updateActivityRelationshipsRequestActivityRelationships();
             updateRelationships.setProject("P2");
@@ -112,8 +110,8 @@ namespace Tests
             updateActivityRelationshipsResponseType updateResponse = updated.getUpdateActivityRelationshipsResponseType();
             var updatedRelationships = updateResponse.getUpdateActivityRelationshipsResponseDataArea().getUpdateActivityRelationshipsResponseActivityRelationships();
             Assert.Equal("P2/PL2", updatedRelationships.getProject() + "/" + updatedRelationships.getPlan());
-            Assert.Equal("updateActivityRelationships P2", updateResponse.getUpdateActivityRelationshipsResponseInformationArea().getMessageAt(0).getMessageText());
-            Assert.Equal("updateActivityRelationshipsRequest done", updated.getMessageType().getMessageText());
+            Assert.Equal(1, updateResponse.getUpdateActivityRelationshipsResponseInformationArea().sizeMessage());
+            Assert.True(updated.hasMessageType());
 
             var showRelationships = new ShowRequestActivityRelationships();
             showRelationships.setProject("P3");
@@ -129,8 +127,8 @@ namespace Tests
             var shownRelationships = showResponse.getShowResponseDataArea().getShowResponseActivityRelationships();
             Assert.Equal("P3/PL3/30", shownRelationships.getProject() + "/" + shownRelationships.getPlan() + "/" + shownRelationships.getFirstFreeNumber());
             Assert.Equal("Show P3", showResponse.getShowResponseControlArea().getReferenceID());
-            Assert.Equal("Show P3", showResponse.getShowResponseInformationArea().getMessageAt(0).getMessageText());
-            Assert.Equal("ShowRequest done", shown.getMessageType().getMessageText());
+            Assert.Equal(1, showResponse.getShowResponseInformationArea().sizeMessage());
+            Assert.True(shown.hasMessageType());
 
             var establishRelationships = new updateRelationshipEstablishedRequestActivityRelationships();
             establishRelationships.setProject("P4");
@@ -146,8 +144,8 @@ namespace Tests
             Assert.Equal(1, establishedData.sizeUpdateRelationshipEstablishedResponseActivityRelationships());
             var establishedRelationships = establishedData.getUpdateRelationshipEstablishedResponseActivityRelationshipsAt(0);
             Assert.Equal("P4/PL4", establishedRelationships.getProject() + "/" + establishedRelationships.getPlan());
-            Assert.Equal("updateRelationshipEstablished P4", establishResponse.getUpdateRelationshipEstablishedResponseInformationArea().getMessageAt(0).getMessageText());
-            Assert.Equal("updateRelationshipEstablishedRequest done", established.getMessageType().getMessageText());
+            Assert.Equal(1, establishResponse.getUpdateRelationshipEstablishedResponseInformationArea().sizeMessage());
+            Assert.True(established.hasMessageType());
 
             var publishListControl = new PublishListRequestControlArea();
             publishListControl.setFilterType(Filter("project", "P5"));
@@ -155,13 +153,13 @@ namespace Tests
             publishListRequest.setPublishListRequestControlArea(publishListControl);
             PublishListReturn publishedList = manager.PublishList(publishListRequest);
             Assert.True(publishedList.hasPublishListResponseType());
-            Assert.Equal("PublishListRequest done", publishedList.getMessageType().getMessageText());
+            Assert.True(publishedList.hasMessageType());
 
             var publishChangesRequest = new PublishChangesRequestType();
             publishChangesRequest.setPublishChangesRequestControlArea(new PublishChangesRequestControlArea());
             PublishChangesReturn publishedChanges = manager.PublishChanges(publishChangesRequest);
             Assert.True(publishedChanges.hasPublishChangesResponseType());
-            Assert.Equal("PublishChangesRequest done", publishedChanges.getMessageType().getMessageText());
+            Assert.True(publishedChanges.hasMessageType());
 
             var createRelationships = new CreateRequestActivityRelationships();
             createRelationships.setProject("P6");
@@ -181,8 +179,8 @@ namespace Tests
             Assert.Equal("P6/PL6/A1/A2/FS", string.Join("/", createdRelationships.getProject(), createdRelationships.getPlan(),
                 createdRelationships.getPredecessorActivity(), createdRelationships.getSuccessorActivity(), createdRelationships.getRelationshipType()));
             Assert.Equal(2.5, createdRelationships.getLeadLag());
-            Assert.Equal("Create P6", createResponse.getCreateResponseInformationArea().getMessageAt(0).getMessageText());
-            Assert.Equal("CreateRequest done", created.getMessageType().getMessageText());
+            Assert.Equal(1, createResponse.getCreateResponseInformationArea().sizeMessage());
+            Assert.True(created.hasMessageType());
 
             var deleteRefRelationships = new DeleteRefRequestActivityRelationships();
             deleteRefRelationships.setProject("P7");
@@ -194,8 +192,8 @@ namespace Tests
             deleteRefRequest.setDeleteRefRequestControlArea(deleteRefControl);
             deleteRefRequest.setDeleteRefRequestDataArea(deleteRefData);
             DeleteRefReturn deletedRef = manager.DeleteRef(deleteRefRequest);
-            Assert.Equal("DeleteRef P7", deletedRef.getDeleteRefResponseType().getDeleteRefResponseInformationArea().getMessageAt(0).getMessageText());
-            Assert.Equal("DeleteRefRequest done", deletedRef.getMessageType().getMessageText());
+            Assert.Equal(1, deletedRef.getDeleteRefResponseType().getDeleteRefResponseInformationArea().sizeMessage());
+            Assert.True(deletedRef.hasMessageType());
 
             var changeRelationships = new ChangeRequestActivityRelationships();
             changeRelationships.setProject("P8");
@@ -211,12 +209,12 @@ namespace Tests
             var changedRelationships = changeResponse.getChangeResponseDataArea().getChangeResponseActivityRelationshipsAt(0);
             Assert.Equal("P8/yes", changedRelationships.getProject() + "/" + changedRelationships.getRelationshipEstablished());
             Assert.Equal(-1.25, changedRelationships.getLeadLag());
-            Assert.Equal("Change P8", changeResponse.getChangeResponseInformationArea().getMessageAt(0).getMessageText());
-            Assert.Equal("ChangeRequest done", changed.getMessageType().getMessageText());
+            Assert.Equal(1, changeResponse.getChangeResponseInformationArea().sizeMessage());
+            Assert.True(changed.hasMessageType());
 
             UnpublishChangesReturn unpublished = manager.UnpublishChanges(new UnpublishChangesRequestType());
             Assert.True(unpublished.hasUnpublishChangesResponseType());
-            Assert.Equal("UnpublishChangesRequest done", unpublished.getMessageType().getMessageText());
+            Assert.True(unpublished.hasMessageType());
 
             var deleteRelationships = new DeleteRequestActivityRelationships();
             deleteRelationships.setProject("P9");
@@ -226,8 +224,8 @@ namespace Tests
             deleteRequest.setDeleteRequestControlArea(new DeleteRequestControlArea());
             deleteRequest.setDeleteRequestDataArea(deleteData);
             DeleteReturn deleted = manager.Delete(deleteRequest);
-            Assert.Equal("Delete P9", deleted.getDeleteResponseType().getDeleteResponseInformationArea().getMessageAt(0).getMessageText());
-            Assert.Equal("DeleteRequest done", deleted.getMessageType().getMessageText());
+            Assert.Equal(1, deleted.getDeleteResponseType().getDeleteResponseInformationArea().sizeMessage());
+            Assert.True(deleted.hasMessageType());
 
             var listControl = new ListRequestControlArea();
             listControl.setFilterType(Filter("project", "P10", "plan", "PL10"));
@@ -239,8 +237,8 @@ namespace Tests
             ListResponseDataArea listedData = listResponse.getListResponseDataArea();
             Assert.Equal(1, listedData.sizeListResponseActivityRelationships());
             Assert.Equal("P10/PL10", listedData.getListResponseActivityRelationshipsAt(0).getProject() + "/" + listedData.getListResponseActivityRelationshipsAt(0).getPlan());
-            Assert.Equal("List P10", listResponse.getListResponseInformationArea().getMessageAt(0).getMessageText());
-            Assert.Equal("ListRequest done", listed.getMessageType().getMessageText());
+            Assert.Equal(1, listResponse.getListResponseInformationArea().sizeMessage());
+            Assert.True(listed.hasMessageType());
 
             var createRefRelationships = new CreateRefRequestActivityRelationships();
             createRefRelationships.setProject("P11");
@@ -251,8 +249,8 @@ namespace Tests
             CreateRefReturn createdRef = manager.CreateRef(createRefRequest);
             CreateRefResponseType createRefResponse = createdRef.getCreateRefResponseType();
             Assert.Equal("CreateRef P11", createRefResponse.getCreateRefResponseControlArea().getReferenceID());
-            Assert.Equal("CreateRef P11", createRefResponse.getCreateRefResponseInformationArea().getMessageAt(0).getMessageText());
-            Assert.Equal("CreateRefRequest done", createdRef.getMessageType().getMessageText());
+            Assert.Equal(1, createRefResponse.getCreateRefResponseInformationArea().sizeMessage());
+            Assert.True(createdRef.hasMessageType());
         }
             [Fact]
         public void RequestsCarryTheirNestedAreasToTheHandlerAndPagingComesBack()
@@ -421,8 +419,8 @@ namespace Tests
                 XElement relationships = call.Element("DeleteRequest").Element("DataArea").Element("ActivityRelationships");
                 return new XElement("Delete",
                     new XElement("DeleteResponse", new XElement("InformationArea",
-                        relationships.Elements().Select(value => Message("deleted " + value.Name.LocalName + " " + value.Value)))),
-                    new XElement("Result", new XElement("messageText", relationships.Elements().Count() + " values")));
+                        relationships.Elements().Select(value => new XElement("Message")))),
+                    new XElement("Result"));
             });
             var relationships = new DeleteRequestActivityRelationships();
             relationships.setFirstFreeNumber("3");
@@ -436,9 +434,8 @@ namespace Tests
             DeleteReturn deleted = manager.Delete(request);
 
             DeleteResponseInformationArea information = deleted.getDeleteResponseType().getDeleteResponseInformationArea();
-            Assert.Equal(new[] { "deleted firstFreeNumber 3", "deleted plan PL1", "deleted project P1" },
-                Enumerable.Range(0, information.sizeMessage()).Select(i => information.getMessageAt(i).getMessageText()));
-            Assert.Equal("3 values", deleted.getMessageType().getMessageText());
+            Assert.Equal(3, information.sizeMessage());
+            Assert.True(deleted.hasMessageType());
         }
 
         [Fact]

@@ -229,7 +229,7 @@ namespace Tests
         {
             var erp = Erp.Fresh();
             var codes = new[] { "CRP", "ELC", "MSN", "PLM" };
-            Func<string, int, XElement> group = (code, i) => Erp.Row("tppdm016", "ctrg", code, "desc", "Group " + code, "nuem", 4 * i, "ttcp", 30.5 * i, "cort", 45.25, "ccal", "CAL" + i);
+            Func<string, int, XElement> group = (code, i) => Erp.Row("tppdm016", "ctrg", code, "desc", "Group " + code, "nuem", 4 * i, "ttcp", 30.5 * i, "cort", 45.25, "ccur", "EUR", "ccal", "CAL" + i);
             erp.setHandler("tpboidll0003.show.tradegroup", req => Reply(req, "TradeGroupReferenceESPB60a", group(S(req, "TradeGroupID"), 1)));
             // A list page starts at the row the call id counts to, and stays incomplete (as sent) until the range is done.
             erp.setHandler("tpboidll0003.list.tradegroup", req =>
@@ -242,8 +242,8 @@ namespace Tests
             var manager = new SelteRextppdmTradeGroupManager();
 
             SelteRextppdmTradeGroup shown = manager.showTradeGroup("ELC").getTradeGroupReferenceESPB60a().getSelteRextppdmTradeGroup();
-            Assert.Equal(("ELC", "Group ELC", 4f, 30.5, 45.25, "CAL1"),
-                (shown.getTradeGroupID(), shown.getTradeGroupDescription(), shown.getNumberOfEmployees(), shown.getTotalAvailableCapacityPerDay(), shown.getCostRate(), shown.getTradeGroupCalendar()));
+            Assert.Equal(("ELC", "Group ELC", 4f, 30.5, 45.25, "EUR", "CAL1"),
+                (shown.getTradeGroupID(), shown.getTradeGroupDescription(), shown.getNumberOfEmployees(), shown.getTotalAvailableCapacityPerDay(), shown.getCostRate(), shown.getCostRateCurrency(), shown.getTradeGroupCalendar()));
 
             TradeGroupListESPB60a first = manager.listTradeGroup("CRP", "MSN", 2, 0, "0");
             TradeGroupListESPB60a second = manager.listTradeGroup("CRP", "MSN", 2, first.getCallId(), first.getSetComplete());

@@ -78,7 +78,7 @@ namespace Tests
         public void ProjectsShowAndListWithinProjectAndBudgetTypeRanges() // J8
         {
             Erp.Fresh().addRows(
-                Erp.Row("tppdm600", "cprj", "P1", "projectdescription", "Bridge", "btpr", "1", "btco", "4", "ccur", "EUR", "cpla", "PL1",
+                Erp.Row("tppdm600", "cprj", "P1", "ProjectDescription", "Bridge", "btpr", "1", "btco", "4", "ccur", "EUR", "cpla", "PL1",
                     "psts", "2", "stdt", "2024-01-15T00:00:00Z", "dldt", "2024-12-31T00:00:00Z", "cobs", "OBS1"),
                 Erp.Row("tppdm600", "cprj", "P2", "btpr", "3", "btco", "4"),
                 Erp.Row("tppdm600", "cprj", "P3", "btpr", "2", "btco", "9"),

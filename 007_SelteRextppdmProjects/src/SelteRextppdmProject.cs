@@ -32,7 +32,7 @@ namespace SelteRextppdmProjects
 			TAG_ProjectID = "cprj";
 			// Not a column of tppdm600; the manager's queries alias tcmcs052.dsca to this name, so
 			// the two must stay spelled alike.
-			TAG_ProjectDescription = "projectdescription";
+			TAG_ProjectDescription = "ProjectDescription";
 			TAG_ProjectStatus = "psts";
 			TAG_FinishTime = "dldt";
 			TAG_StartTime = "stdt";

@@ -213,11 +213,9 @@ namespace SelteRextppdmTradeGroups
 
     /// <term>Get primal member <c>CostRateCurrency</c>.</term>
     /// <summary>Cost Rate Currency Code.</summary>
-    public double getCostRateCurrency()
+    public string getCostRateCurrency()
     {
-      // The currency code is read and written as a double rather than a string, so the getter's
-      // cast and the setter's parameter must both keep this type.
-      return (double) getPrimalMember(TypeCode.Double,m_CostRateCurrency,null,true);
+      return (string) getPrimalMember(TypeCode.String,m_CostRateCurrency,null,true);
     }
 
     /// <term>If member <c>CostRateCurrency</c> is available.</term>
@@ -229,9 +227,9 @@ namespace SelteRextppdmTradeGroups
 
     /// <term>Set primal member <c>CostRateCurrency</c>.</term>
     /// <summary>Cost Rate Currency Code.</summary>
-    public void setCostRateCurrency(double p_CostRateCurrency)
+    public void setCostRateCurrency(string p_CostRateCurrency)
     {
-      setPrimalMember(TypeCode.Double,m_CostRateCurrency,p_CostRateCurrency, TAG_CostRateCurrency,true);
+      setPrimalMember(TypeCode.String,m_CostRateCurrency,p_CostRateCurrency, TAG_CostRateCurrency,true);
     }
 
     /// <term>Get primal member <c>TradeGroupCalendar</c>.</term>

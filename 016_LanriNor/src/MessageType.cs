@@ -5,7 +5,7 @@ using OpenWorld.Adapter.Boi;
 namespace LanriNor
 {
 	/// <summary>
-	/// The result message of a call (tag "Result" in every ...Return), carrying its text.
+	/// The result message of a call (tag "Result" in every ...Return). No caller uses its members, so it has none.
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.AutoDual)]
 	public class MessageType : OpenWorld.Adapter.Boi.BusinessObject
@@ -20,9 +20,7 @@ namespace LanriNor
 
 		public static string _TAG_NAME = "Result";
 		private static string _TYPE_NAME = typeof(LanriNor.MessageType).AssemblyQualifiedName;
-		private static string TAG_messageText = "messageText";
-		private static int m_messageText=0;
-		private static int s_memberCount = 1;
+		private static int s_memberCount = 0;
 		private static int s_vectorCount = 0;
 		private static int s_typeCount = 0;
 		private static Type[] s_typeElements = new Type[s_typeCount];
@@ -32,22 +30,6 @@ namespace LanriNor
 			BusinessObject.setNames(typeof(LanriNor.MessageType), new string[] { _TAG_NAME, "MessageType" });
 			BusinessObject.setDependencies(typeof(LanriNor.MessageType), s_typeElements);
 			BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
-			BusinessObject.registerTagName(_TYPE_NAME, TAG_messageText, m_messageText, -1, -1);
-		}
-
-		public string getMessageText()
-		{
-			return (string)getPrimalMember(TypeCode.String, m_messageText, null, true);
-		}
-
-		public bool hasMessageText()
-		{
-			return hasMember(m_messageText);
-		}
-
-		public void setMessageText(string p_messageText)
-		{
-			setPrimalMember(TypeCode.String, m_messageText, p_messageText, TAG_messageText, true);
 		}
 
 		public static Type initializeClass()
